@@ -1,0 +1,16 @@
+using System.Windows.Controls;
+using Microsoft.Xaml.Behaviors.Core;
+
+namespace VelroTia.BimTreeCore.UI.Model
+{
+    public partial class NavigationTreeView : UserControl
+    {
+        /// <summary>
+        /// Tree selection changes reach a markup behavior trigger, not code-behind.
+        /// </summary>
+        public NavigationTreeView()
+        {
+            InitializeComponent();
+        }
+    }
+}
