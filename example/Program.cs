@@ -1,7 +1,11 @@
 // The one short example: it does the host program's part and starts the add-ins' jobs by verb.
 using System;
 using System.Reflection;
+using System.Windows.Forms;
+using Autodesk.Revit.DB;
 using VelroTia.Licensing;
+using VelroTia.Revit.BuildingEnergy.Normatives;
+using VelroTia.Revit.BuildingEnergy.Tmp;
 
 namespace VelroTia.Example
 {
@@ -15,8 +19,14 @@ namespace VelroTia.Example
                 case "licence" when args.Length == 2:
                     Licence(args[1]);
                     return 0;
+                case "groundfloor":
+                    GroundFloor();
+                    return 0;
+                case "timeout":
+                    TimeOut();
+                    return 0;
                 default:
-                    Console.WriteLine("usage: VelroTia.Example.exe licence <Feature>");
+                    Console.WriteLine("usage: VelroTia.Example.exe licence <Feature> | groundfloor | timeout");
                     return 1;
             }
         }
@@ -36,6 +46,44 @@ namespace VelroTia.Example
                 check();
                 Console.WriteLine("The " + feature + " tool ran.");
             });
+        }
+    
+        /// <summary>
+        /// Shows the ground-floor parameters dialog over the project information; a pick asks for
+        /// the element on the console and shows the dialog again.
+        /// </summary>
+        private static void GroundFloor()
+        {
+            var model = new GroundFloorModel();
+            var parameters = GroundFloorModel.Parameters();
+            var form = new FormGroundFloorParameters(parameters, model.Normatives, model.Application);
+            DialogResult result;
+            while ((result = form.ShowDialog()) == DialogResult.Retry)
+            {
+                Console.Write("Pick for " + form.PickedParam.Name + ": id of the element (wall " + model.Wall.Id + ", floor " + model.Floor.Id + "): ");
+                var picked = model.Document.GetElement(new ElementId(int.Parse(Console.ReadLine())));
+                form.SetPickedElement(picked);
+            }
+            Console.WriteLine("Dialog: " + result);
+            if (result != DialogResult.OK)
+                return;
+            var info = model.Document.ProjectInformation;
+            foreach (var parameter in parameters)
+            {
+                var stored = info.LookupParameter(parameter.Name);
+                Console.WriteLine(parameter.Name + " = " + (stored.StorageType == StorageType.Double
+                    ? UnitUtils.ConvertFromInternalUnits(stored.AsDouble(), stored.DisplayUnitType) + " " + stored.DisplayUnitType
+                    : stored.AsInteger().ToString()));
+            }
+            Console.WriteLine("Psi_gf_text = " + info.LookupParameter("Psi_gf_text").AsString());
+        }
+
+        private static void TimeOut()
+        {
+            var form = new TimeOutData();
+            Console.WriteLine("Dialog: " + form.ShowDialog());
+            Console.WriteLine("Element count: " + form.textBoxElementCount.Text);
+            Console.WriteLine("Time interval, s: " + form.textBoxTimeInterval.Text);
         }
     }
 }

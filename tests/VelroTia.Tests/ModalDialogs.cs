@@ -10,22 +10,34 @@ using Xunit;
 namespace VelroTia.Tests
 {
     /// <summary>
-    /// Runs an action while a WinForms timer closes every modal dialog that opens inside it, and
-    /// returns each closed dialog as "caption: text".
+    /// Runs an action while a WinForms timer hands every modal dialog that opens inside it, once,
+    /// to a handler (by default: close it), and returns each dialog as "caption: text".
     /// </summary>
     internal static class ModalDialogs
     {
-        public static List<string> CloseAll(Action action)
+        public static List<string> CloseAll(Action action) => Handle(action, form => form.Close());
+
+        public static List<string> Handle(Action action, Action<Form> handler)
         {
             var seen = new List<string>();
+            var handled = new HashSet<Form>();
+            Exception failure = null;
             var timer = new Timer { Interval = 50 };
             timer.Tick += (s, e) =>
             {
-                foreach (var form in Application.OpenForms.Cast<Form>().Where(f => f.Modal).ToList())
+                foreach (var form in Application.OpenForms.Cast<Form>().Where(f => f.Modal && handled.Add(f)).ToList())
                 {
                     var text = form.GetType().GetField("msgbox_text", BindingFlags.NonPublic | BindingFlags.Instance)?.GetValue(form);
                     seen.Add(form.Text + ": " + text);
-                    form.Close();
+                    try
+                    {
+                        handler(form);
+                    }
+                    catch (Exception ex)
+                    {
+                        failure = ex;
+                        form.Close();
+                    }
                 }
             };
             timer.Start();
@@ -38,6 +50,8 @@ namespace VelroTia.Tests
                 timer.Stop();
                 timer.Dispose();
             }
+            if (failure != null)
+                throw new InvalidOperationException("The dialog's handler failed", failure);
             return seen;
         }
     }

@@ -10,6 +10,16 @@ namespace Autodesk.Revit.DB
         private readonly Dictionary<ElementId, Element> _elements = new Dictionary<ElementId, Element>();
         private int _nextId = 1;
 
+        public Document()
+        {
+            ProjectInformation = Add(new ProjectInfo { Name = "Project Information" });
+        }
+
+        public ProjectInfo ProjectInformation { get; }
+
+        /// <summary>How often Regenerate ran: the stand-in has no derived values to bring up to date.</summary>
+        public int RegenerationCount { get; private set; }
+
         public T Add<T>(T element) where T : Element
         {
             element.Id = new ElementId(_nextId++);
@@ -20,5 +30,7 @@ namespace Autodesk.Revit.DB
         }
 
         public Element GetElement(ElementId id) => id != null && _elements.TryGetValue(id, out var element) ? element : null;
+
+        public void Regenerate() => RegenerationCount++;
     }
 }

@@ -219,6 +219,11 @@ namespace VelroTia.Revit.BuildingEnergy.Normatives
                         cb.Text = string.Empty;
                         if (p != null)
                             cb.Checked = p.AsInteger() > 0;
+                        contentTablePanel.Controls.Add(cb, 1, i);
+                    }
+                    else if (param.SelectFromList)
+                    {
+                        AddComoBox(param, p, i);
                     }
                     else
                     {
