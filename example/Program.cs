@@ -1,11 +1,13 @@
 // The one short example: it does the host program's part and starts the add-ins' jobs by verb.
 using System;
+using System.Linq;
 using System.Reflection;
 using System.Windows.Forms;
 using Autodesk.Revit.DB;
 using VelroTia.Licensing;
 using VelroTia.Revit.BuildingEnergy.Normatives;
 using VelroTia.Revit.BuildingEnergy.Tmp;
+using VelroTia.Revit.Extentions.Energy.PsiValues;
 
 namespace VelroTia.Example
 {
@@ -25,8 +27,11 @@ namespace VelroTia.Example
                 case "timeout":
                     TimeOut();
                     return 0;
+                case "psi":
+                    Psi();
+                    return 0;
                 default:
-                    Console.WriteLine("usage: VelroTia.Example.exe licence <Feature> | groundfloor | timeout");
+                    Console.WriteLine("usage: VelroTia.Example.exe licence <Feature> | groundfloor | timeout | psi");
                     return 1;
             }
         }
@@ -84,6 +89,24 @@ namespace VelroTia.Example
             Console.WriteLine("Dialog: " + form.ShowDialog());
             Console.WriteLine("Element count: " + form.textBoxElementCount.Text);
             Console.WriteLine("Time interval, s: " + form.textBoxTimeInterval.Text);
+        }
+    
+        /// <summary>Shows the psi-value dialog with one selection per catalogue group and prints the choices.</summary>
+        private static void Psi()
+        {
+            var psiValues = PsiValuesCatalogue.Create();
+            Console.WriteLine("Parameters: " + string.Join(", ", psiValues.CollectParameterNames(PsiValuesCatalogue.EnergyCategories())));
+            psiValues.SortGroups();
+            var wallTypes = PsiValuesCatalogue.WallTypes();
+            var selections = psiValues.Groups.Values.Select(group => new FormSelectPsiValue.PsiValueSelection(group)).ToList();
+            var form = new FormSelectPsiValue(wallTypes, wallTypes[1], 0.15m, selections, false);
+            var result = form.ShowDialog();
+            Console.WriteLine("Dialog: " + result);
+            if (result != DialogResult.OK)
+                return;
+            Console.WriteLine("Wall type: " + form.WallType.Title + ", insulation thickness: " + form.InsulationThickness);
+            foreach (var selection in form.GetPsiValueGroups())
+                Console.WriteLine(selection.Group.Parameter + " " + selection.Group.Title + ": " + selection.SubGroup.Title + " = " + selection.Value);
         }
     }
 }

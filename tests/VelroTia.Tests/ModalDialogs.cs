@@ -11,7 +11,7 @@ namespace VelroTia.Tests
 {
     /// <summary>
     /// Runs an action while a WinForms timer hands every modal dialog that opens inside it, once,
-    /// to a handler (by default: close it), and returns each dialog as "caption: text".
+    /// to a handler (by default: close it; one that it leaves open fails), and returns each dialog as "caption: text".
     /// </summary>
     internal static class ModalDialogs
     {
@@ -25,6 +25,12 @@ namespace VelroTia.Tests
             var timer = new Timer { Interval = 50 };
             timer.Tick += (s, e) =>
             {
+                // A dialog that its handler left open would block the test: it fails instead.
+                foreach (var form in Application.OpenForms.Cast<Form>().Where(f => f.Modal && handled.Contains(f)).ToList())
+                {
+                    failure = failure ?? new InvalidOperationException("The dialog stayed open: " + form.Text);
+                    form.Close();
+                }
                 foreach (var form in Application.OpenForms.Cast<Form>().Where(f => f.Modal && handled.Add(f)).ToList())
                 {
                     var text = form.GetType().GetField("msgbox_text", BindingFlags.NonPublic | BindingFlags.Instance)?.GetValue(form);

@@ -201,6 +201,8 @@ namespace VelroTia.Revit.Extentions.Energy.PsiValues
             ListViewImages.Size = new System.Drawing.Size(668, 426);
             ListViewImages.TabIndex = 2;
             ListViewImages.UseCompatibleStateImageBehavior = false;
+            ListViewImages.DoubleClick += ListViewImages_DoubleClick;
+            ListViewImages.SelectedIndexChanged += ListViewImages_SelectedIndexChanged;
             // 
             // ImageListImagesLarge
             // 
