@@ -23,6 +23,7 @@ namespace VelroTia.BimTreeCore.UI.TreeOrganizerViews
         private void MainView_Loaded(object sender, System.Windows.RoutedEventArgs e)
         {
             WindowStateSettingsHelper.SetFormLocationByMouse(this);
+            ((ViewModelBase)DataContext).Close += CloseView;
             ((ViewModelBase)DataContext).ViewLoaded();
             // Detached so this runs once even if Loaded fires again.
             this.Loaded -= MainView_Loaded;

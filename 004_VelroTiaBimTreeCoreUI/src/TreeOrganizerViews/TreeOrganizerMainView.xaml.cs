@@ -24,6 +24,7 @@ namespace VelroTia.BimTreeCore.UI.TreeOrganizerViews
         private void MainView_Loaded(object sender, System.Windows.RoutedEventArgs e)
         {
             WindowStateSettingsHelper.SetFormLocationByMouse(this);
+            ((ViewModelBase)DataContext).Close += CloseView;
             ((ViewModelBase)DataContext).ViewLoaded();
             this.Loaded -= MainView_Loaded;
         }

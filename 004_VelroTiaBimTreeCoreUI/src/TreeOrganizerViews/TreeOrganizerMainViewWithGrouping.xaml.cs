@@ -23,6 +23,7 @@ namespace VelroTia.BimTreeCore.UI.TreeOrganizerViews
         private void MainView_Loaded(object sender, System.Windows.RoutedEventArgs e)
         {
             WindowStateSettingsHelper.SetFormLocationByMouse(this);
+            ((ViewModelBase)DataContext).Close += CloseView;
             ((ViewModelBase)DataContext).ViewLoaded();
             // Removed so window placement and ViewLoaded happen only on the first Loaded.
             this.Loaded -= MainView_Loaded;

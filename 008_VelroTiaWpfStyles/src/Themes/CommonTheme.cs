@@ -1,0 +1,11 @@
+using Ac.WpfControls.Styles;
+
+namespace VelroTia.Wpf.Styles
+{
+    /// <summary>
+    /// The resources that every theme shares.
+    /// </summary>
+    public class CommonTheme : IThemeResources
+    {
+    }
+}
