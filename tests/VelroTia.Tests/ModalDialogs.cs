@@ -11,7 +11,8 @@ namespace VelroTia.Tests
 {
     /// <summary>
     /// Runs an action while a WinForms timer hands every modal dialog that opens inside it, once,
-    /// to a handler (by default: close it; one that it leaves open fails), and returns each dialog as "caption: text".
+    /// to a handler (by default: close it; a dialog the handler leaves open fails the run), and
+    /// returns each dialog as "caption: text".
     /// </summary>
     internal static class ModalDialogs
     {
