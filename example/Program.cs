@@ -52,7 +52,7 @@ namespace VelroTia.Example
                 Console.WriteLine("The " + feature + " tool ran.");
             });
         }
-    
+
         /// <summary>
         /// Shows the ground-floor parameters dialog over the project information; a pick asks for
         /// the element on the console and shows the dialog again.
@@ -90,7 +90,7 @@ namespace VelroTia.Example
             Console.WriteLine("Element count: " + form.textBoxElementCount.Text);
             Console.WriteLine("Time interval, s: " + form.textBoxTimeInterval.Text);
         }
-    
+
         /// <summary>Shows the psi-value dialog with one selection per catalogue group and prints the choices.</summary>
         private static void Psi()
         {
