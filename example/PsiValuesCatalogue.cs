@@ -11,6 +11,7 @@ namespace VelroTia.Example
         {
             [1] = new PsiValueWallType(1, "Masonry wall"),
             [2] = new PsiValueWallType(2, "Timber frame wall"),
+            [3] = new PsiValueWallType(3, "Concrete wall"),
         };
 
         /// <summary>The energy categories of the model, by display index.</summary>
@@ -22,8 +23,8 @@ namespace VelroTia.Example
         };
 
         /// <summary>
-        /// Groups for Psi_s, Psi_c and Psi; each has a subgroup for each wall type, and the masonry
-        /// wall's Psi_s group a second one.
+        /// Groups for Psi_s, Psi_c and Psi; each has a subgroup for the masonry and the timber frame
+        /// wall (none for the concrete wall), and the masonry wall's Psi_s group a second one.
         /// </summary>
         public static PsiValues Create()
         {

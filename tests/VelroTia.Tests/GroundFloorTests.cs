@@ -88,6 +88,12 @@ namespace VelroTia.Tests
             Find(form, "Liamda_h").Text = 0.04.ToString();
             Header(form, 6).Checked = true;
             Find(form, "Dv").Text = 0.5.ToString();
+            Find(form, "Dh").Text = "";
+            Assert.Single(ModalDialogs.CloseAll(() => form.buttonOK.PerformClick()));
+            Assert.Equal(0.6, _model.Document.ProjectInformation.LookupParameter("Psi_gf").AsDouble());
+            Assert.Equal(0, _model.Document.RegenerationCount);
+
+            Find(form, "Dh").Text = "1";
             form.buttonOK.PerformClick();
 
             foreach (var element in new[] { _model.Document.ProjectInformation, other })

@@ -64,7 +64,14 @@ namespace VelroTia.Tests
                 Assert.Equal(new[] { 0.10m, 0.20m }, thicknesses());
                 Assert.All(form.GetPsiValueGroups(), s => Assert.Equal(2, s.SubGroup.WallTypeId));
                 Assert.Equal(new[] { -0.05m, 0.06m, 0.03m }, form.GetPsiValueGroups().Select(s => s.Value));
+
+                // The catalogue has no psi values for the concrete wall: the thickness list empties.
+                ModalDialogs.Handle(() => form.buttonSelectWallType.PerformClick(), browser => Choose((MyImageItemBrowser)browser, "3"));
+                Assert.Empty(thicknesses());
+                Assert.Equal(0m, form.InsulationThickness);
             }
+            using (var concrete = new FormSelectPsiValue(wallTypes, wallTypes[3], 0.15m, selections, false))
+                Assert.Equal(0m, concrete.InsulationThickness);
         }
 
         [Fact]

@@ -3,6 +3,7 @@ using VelroTia.ElementUtils;
 using VelroTia.Revit.BuildingEnergy.Analysis;
 using VelroTia.Revit.Extentions;
 using VelroTia.Revit.Extentions.Common;
+using VelroTia.Revit.Extentions.Utilities;
 using VelroTia.Revit.UnitUtilities;
 using VelroTia.Utilities;
 using Autodesk.Revit.DB;
@@ -87,6 +88,7 @@ namespace VelroTia.Revit.BuildingEnergy.Normatives
             var longestString = data.First(val => val.Name.Length == longestStringLen).Name;
             var graphics = Graphics.FromHwnd(Handle);
             cb.Width = Convert.ToInt32(graphics.MeasureString(longestString, cb.Font).Width);
+            graphics.Dispose();
             contentTablePanel.Controls.Add(cb, 1, rowIndex);
             cb.DataSource = data;
 
@@ -583,6 +585,18 @@ namespace VelroTia.Revit.BuildingEnergy.Normatives
         /// </summary>
         private void buttonOk_Click(object sender, EventArgs e)
         {
+            // Every number box must parse before anything is written, so a bad entry leaves all
+            // elements as they were and the dialog open.
+            foreach (var textBox in contentTablePanel.Controls.OfType<TextBox>())
+            {
+                var type = GetParameter(textBox.Name)?.Type;
+                if ((type == EnergyParameter.ValueType.Int && !int.TryParse(textBox.Text, out _)) || (type == EnergyParameter.ValueType.Number && !double.TryParse(textBox.Text, out _)))
+                {
+                    MessageBoxUtilities.ShowMessage1(Localization.GetString("messageInvalidNumber"), MessageBoxIcon.Warning, true, false);
+                    textBox.Focus();
+                    return;
+                }
+            }
             var couner = -1;
             for (int row = 0; row < contentTablePanel.RowCount; row++)
             {

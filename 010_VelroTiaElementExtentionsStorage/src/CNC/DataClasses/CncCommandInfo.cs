@@ -45,6 +45,7 @@ namespace VelroTia.ElementExtentions.StorageClasses.CNC.DataClasses
             set
             {
                 command = value;
+                PropertyChanged?.Invoke(this, new PropertyChangedEventArgs(nameof(Command)));
             }
         }
 
@@ -57,6 +58,7 @@ namespace VelroTia.ElementExtentions.StorageClasses.CNC.DataClasses
             set
             {
                 commandCode = value;
+                PropertyChanged?.Invoke(this, new PropertyChangedEventArgs(nameof(CommandCode)));
             }
         }
 
@@ -69,6 +71,7 @@ namespace VelroTia.ElementExtentions.StorageClasses.CNC.DataClasses
             set
             {
                 dimensionFromStartEnd = value;
+                PropertyChanged?.Invoke(this, new PropertyChangedEventArgs(nameof(DimensionFromStartEnd)));
             }
         }
 
@@ -81,6 +84,7 @@ namespace VelroTia.ElementExtentions.StorageClasses.CNC.DataClasses
             set
             {
                 commandTolerance = value;
+                PropertyChanged?.Invoke(this, new PropertyChangedEventArgs(nameof(CommandTolerance)));
             }
         }
 
@@ -93,6 +97,7 @@ namespace VelroTia.ElementExtentions.StorageClasses.CNC.DataClasses
             set
             {
                 commandLength = value;
+                PropertyChanged?.Invoke(this, new PropertyChangedEventArgs(nameof(CommandLength)));
             }
         }
 

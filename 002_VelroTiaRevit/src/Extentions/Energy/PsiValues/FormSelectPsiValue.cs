@@ -157,9 +157,9 @@ namespace VelroTia.Revit.Extentions.Energy.PsiValues {
                 if (ComboBoxInsulationThickness.Items.Contains(currentInsulationThickness))
                     ComboBoxInsulationThickness.SelectedItem = currentInsulationThickness;
                 else
-                    ComboBoxInsulationThickness.SelectedIndex = 0;
+                    ComboBoxInsulationThickness.SelectedIndex = ComboBoxInsulationThickness.Items.Count > 0 ? 0 : -1;
             } else
-                ComboBoxInsulationThickness.SelectedIndex = 0;
+                ComboBoxInsulationThickness.SelectedIndex = ComboBoxInsulationThickness.Items.Count > 0 ? 0 : -1;
 
         }
 
@@ -203,7 +203,7 @@ namespace VelroTia.Revit.Extentions.Energy.PsiValues {
                 if (ComboBoxInsulationThickness.Items.Contains(item))
                     ComboBoxInsulationThickness.SelectedItem = item;
                 else
-                    ComboBoxInsulationThickness.SelectedIndex = 0;
+                    ComboBoxInsulationThickness.SelectedIndex = ComboBoxInsulationThickness.Items.Count > 0 ? 0 : -1;
             }
         }
 
@@ -228,6 +228,7 @@ namespace VelroTia.Revit.Extentions.Energy.PsiValues {
             form.SelectedItem = _wallType;
             form.ShowDialog();
             _wallType = form.SelectedItem as PsiValueWallType;
+            form.Dispose();
             form = null;
             // A new wall type changes which subgroups are available, and that in turn changes the
             // thickness list, so both are rebuilt in this order.
