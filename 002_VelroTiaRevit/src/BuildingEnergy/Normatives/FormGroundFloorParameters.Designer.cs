@@ -23,22 +23,22 @@ namespace VelroTia.Revit.BuildingEnergy.Normatives
         [System.Diagnostics.DebuggerStepThrough]
         private void InitializeComponent()
         {
-            this.buttomnPanel = new System.Windows.Forms.Panel();
+            this.bottomPanel = new System.Windows.Forms.Panel();
             this.buttonOK = new System.Windows.Forms.Button();
             this.buttonCancel = new System.Windows.Forms.Button();
             this.contentTablePanel = new System.Windows.Forms.TableLayoutPanel();
-            this.buttomnPanel.SuspendLayout();
+            this.bottomPanel.SuspendLayout();
             this.SuspendLayout();
             // 
-            // buttomnPanel
+            // bottomPanel
             // 
-            this.buttomnPanel.Controls.Add(this.buttonOK);
-            this.buttomnPanel.Controls.Add(this.buttonCancel);
-            this.buttomnPanel.Dock = System.Windows.Forms.DockStyle.Bottom;
-            this.buttomnPanel.Location = new System.Drawing.Point(0, 12);
-            this.buttomnPanel.Name = "buttomnPanel";
-            this.buttomnPanel.Size = new System.Drawing.Size(277, 40);
-            this.buttomnPanel.TabIndex = 1;
+            this.bottomPanel.Controls.Add(this.buttonOK);
+            this.bottomPanel.Controls.Add(this.buttonCancel);
+            this.bottomPanel.Dock = System.Windows.Forms.DockStyle.Bottom;
+            this.bottomPanel.Location = new System.Drawing.Point(0, 12);
+            this.bottomPanel.Name = "bottomPanel";
+            this.bottomPanel.Size = new System.Drawing.Size(277, 40);
+            this.bottomPanel.TabIndex = 1;
             // 
             // buttonOK
             // 
@@ -86,20 +86,20 @@ namespace VelroTia.Revit.BuildingEnergy.Normatives
             this.AutoSizeMode = System.Windows.Forms.AutoSizeMode.GrowAndShrink;
             this.ClientSize = new System.Drawing.Size(277, 52);
             this.Controls.Add(this.contentTablePanel);
-            this.Controls.Add(this.buttomnPanel);
+            this.Controls.Add(this.bottomPanel);
             this.FormBorderStyle = System.Windows.Forms.FormBorderStyle.FixedSingle;
             this.MaximizeBox = false;
             this.MinimizeBox = false;
             this.Name = "FormGroundFloorParameters";
             this.ShowIcon = false;
             this.Text = "FormGroundFloorParameters";
-            this.Load += new System.EventHandler(this.FormProjectParameters_Load);
-            this.buttomnPanel.ResumeLayout(false);
+            this.Load += new System.EventHandler(this.FormGroundFloorParameters_Load);
+            this.bottomPanel.ResumeLayout(false);
             this.ResumeLayout(false);
             this.PerformLayout();
         }
 
-        internal System.Windows.Forms.Panel buttomnPanel;
+        internal System.Windows.Forms.Panel bottomPanel;
         internal System.Windows.Forms.TableLayoutPanel contentTablePanel;
         internal System.Windows.Forms.Button buttonOK;
         internal System.Windows.Forms.Button buttonCancel;

@@ -30,7 +30,7 @@ namespace VelroTia.Revit.BuildingEnergy.Normatives
         private List<EnergyParameter> _parameters;
         private UIApplication _revitApp;
         private IEnumerable<Element> _elements;
-        private bool _controlesCreated;
+        private bool _controlsCreated;
         private const string textValueSuffix = "_text";
         private EnergyParameter _pickedParam;
         /// <summary>
@@ -70,7 +70,7 @@ namespace VelroTia.Revit.BuildingEnergy.Normatives
         /// Builds a catalogue drop-down of type names and values for one parameter. It preselects
         /// the entry whose value, and stored name if any, match the element's current values.
         /// </summary>
-        private ComboBox AddComoBox(EnergyParameter param, Autodesk.Revit.DB.Parameter revitParam, int rowIndex)
+        private ComboBox AddComboBox(EnergyParameter param, Autodesk.Revit.DB.Parameter revitParam, int rowIndex)
         {
             // Chains the catalogue tables instance type, technical parameter, normative and object
             // type. It keeps only normatives whose name equals the parameter name and yields pairs
@@ -146,11 +146,11 @@ namespace VelroTia.Revit.BuildingEnergy.Normatives
 
         }
 
-        private void FormProjectParameters_Load(object sender, EventArgs e)
+        private void FormGroundFloorParameters_Load(object sender, EventArgs e)
         {
             // The form may be shown again after a pick. This guard keeps the rows from being built
             // a second time, so values already entered survive.
-            if (!_controlesCreated)
+            if (!_controlsCreated)
             {
                 if (_parameters.Any(p => p.AllowPick))
                 {
@@ -225,7 +225,7 @@ namespace VelroTia.Revit.BuildingEnergy.Normatives
                     }
                     else if (param.SelectFromList)
                     {
-                        AddComoBox(param, p, i);
+                        AddComboBox(param, p, i);
                     }
                     else
                     {
@@ -261,7 +261,7 @@ namespace VelroTia.Revit.BuildingEnergy.Normatives
                 // the SetControls call after isLoaded is set.
                 SetValues();
                 Location = FormUtilities.GetFormLocationByMouse(this);
-                _controlesCreated = true;
+                _controlsCreated = true;
                 isLoaded = true;
                 SetControls();
             }
@@ -304,12 +304,12 @@ namespace VelroTia.Revit.BuildingEnergy.Normatives
         /// </summary>
         private void SetTextBoxValue(Element element, string parameterName, double value)
         {
-            var textBox = GuiControlUtils.GetControlByName(contentTablePanel.Controls, parameterName);
-            if (textBox is TextBox _textBox)
+            var control = GuiControlUtils.GetControlByName(contentTablePanel.Controls, parameterName);
+            if (control is TextBox textBox)
             {
                 var param = GetParameter(parameterName);
                 var p = ParameterUtilsAc.GetParameter(element, parameterName);
-                SetTextBoxValue(ref _textBox, param, p);
+                SetTextBoxValue(ref textBox, param, p);
             }
         }
         private EnergyParameter GetParameter(string parameterName)
@@ -445,9 +445,9 @@ namespace VelroTia.Revit.BuildingEnergy.Normatives
                         tbDh.Text = "0";
                         tbDh.Enabled = false;
                         var d_h = GuiControlUtils.GetControlByName(contentTablePanel.Controls, EnergyParametersConstantsBE.d_h_ParameterName);
-                        var tbDh_ = d_h as TextBox;
-                        tbDh_.Text = "0";
-                        tbDh_.Enabled = false;
+                        var tbD_h = d_h as TextBox;
+                        tbD_h.Text = "0";
+                        tbD_h.Enabled = false;
                         var lh = GuiControlUtils.GetControlByName(contentTablePanel.Controls, EnergyParametersConstantsBE.Liamda_h_ParameterName);
                         var tbLh = lh as TextBox;
                         tbLh.Text = "0";
@@ -461,33 +461,33 @@ namespace VelroTia.Revit.BuildingEnergy.Normatives
                 {
 
 
-                    var dh = GuiControlUtils.GetControlByName(contentTablePanel.Controls, EnergyParametersConstantsBE.Dv_ParameterName);
-                    dh.Enabled = true;
-                    var d_h = GuiControlUtils.GetControlByName(contentTablePanel.Controls, EnergyParametersConstantsBE.d_v_ParameterName);
-                    d_h.Enabled = true;
-                    var lh = GuiControlUtils.GetControlByName(contentTablePanel.Controls, EnergyParametersConstantsBE.Liamda_v_ParameterName);
-                    lh.Enabled = true;
-                    var pbLh = GuiControlUtils.GetControlByName(contentTablePanel.Controls, "pb" + EnergyParametersConstantsBE.Liamda_v_ParameterName);
-                    pbLh.Enabled = true;
+                    var dv = GuiControlUtils.GetControlByName(contentTablePanel.Controls, EnergyParametersConstantsBE.Dv_ParameterName);
+                    dv.Enabled = true;
+                    var d_v = GuiControlUtils.GetControlByName(contentTablePanel.Controls, EnergyParametersConstantsBE.d_v_ParameterName);
+                    d_v.Enabled = true;
+                    var lv = GuiControlUtils.GetControlByName(contentTablePanel.Controls, EnergyParametersConstantsBE.Liamda_v_ParameterName);
+                    lv.Enabled = true;
+                    var pbLv = GuiControlUtils.GetControlByName(contentTablePanel.Controls, "pb" + EnergyParametersConstantsBE.Liamda_v_ParameterName);
+                    pbLv.Enabled = true;
                 }
                 else
                 {
                     if (isLoaded)
                     {
-                        var dh = GuiControlUtils.GetControlByName(contentTablePanel.Controls, EnergyParametersConstantsBE.Dv_ParameterName);
-                        var tbDh = dh as TextBox;
-                        tbDh.Text = "0";
-                        tbDh.Enabled = false;
-                        var d_h = GuiControlUtils.GetControlByName(contentTablePanel.Controls, EnergyParametersConstantsBE.d_v_ParameterName);
-                        var tbDh_ = d_h as TextBox;
-                        tbDh_.Text = "0";
-                        tbDh_.Enabled = false;
-                        var lh = GuiControlUtils.GetControlByName(contentTablePanel.Controls, EnergyParametersConstantsBE.Liamda_v_ParameterName);
-                        var tbLh = lh as TextBox;
-                        tbLh.Text = "0";
-                        tbLh.Enabled = false;
-                        var pbLh = GuiControlUtils.GetControlByName(contentTablePanel.Controls, "pb" + EnergyParametersConstantsBE.Liamda_v_ParameterName);
-                        pbLh.Enabled = false;
+                        var dv = GuiControlUtils.GetControlByName(contentTablePanel.Controls, EnergyParametersConstantsBE.Dv_ParameterName);
+                        var tbDv = dv as TextBox;
+                        tbDv.Text = "0";
+                        tbDv.Enabled = false;
+                        var d_v = GuiControlUtils.GetControlByName(contentTablePanel.Controls, EnergyParametersConstantsBE.d_v_ParameterName);
+                        var tbD_v = d_v as TextBox;
+                        tbD_v.Text = "0";
+                        tbD_v.Enabled = false;
+                        var lv = GuiControlUtils.GetControlByName(contentTablePanel.Controls, EnergyParametersConstantsBE.Liamda_v_ParameterName);
+                        var tbLv = lv as TextBox;
+                        tbLv.Text = "0";
+                        tbLv.Enabled = false;
+                        var pbLv = GuiControlUtils.GetControlByName(contentTablePanel.Controls, "pb" + EnergyParametersConstantsBE.Liamda_v_ParameterName);
+                        pbLv.Enabled = false;
                     }
 
                 }
@@ -532,12 +532,12 @@ namespace VelroTia.Revit.BuildingEnergy.Normatives
                     // the picked element, and only for parameters stored as double.
                     if (!relatedParameter.SelectFromList)
                     {
-                        var tab = ParameterUtilsAc.GetParameter(_elements.First(), relatedParameter.Name);
-                        if (tab != null && tab.StorageType == StorageType.Double)
+                        var revitParam = ParameterUtilsAc.GetParameter(_elements.First(), relatedParameter.Name);
+                        if (revitParam != null && revitParam.StorageType == StorageType.Double)
                         {
-                            if (control is TextBox _textBox)
+                            if (control is TextBox textBox)
                             {
-                                SetTextBoxValue(ref _textBox, relatedParameter.PickInfo.ValueExpression, tab, element);
+                                SetTextBoxValue(ref textBox, relatedParameter.PickInfo.ValueExpression, revitParam, element);
                             }
                         }
                     }
@@ -549,12 +549,12 @@ namespace VelroTia.Revit.BuildingEnergy.Normatives
         /// Works out a value from the picked element according to the value expression. Unknown
         /// expressions leave the box untouched.
         /// </summary>
-        private void SetTextBoxValue(ref TextBox textBox, string ValueExpression, Autodesk.Revit.DB.Parameter parameter, Autodesk.Revit.DB.Element element)
+        private void SetTextBoxValue(ref TextBox textBox, string valueExpression, Autodesk.Revit.DB.Parameter parameter, Autodesk.Revit.DB.Element element)
         {
             try
             {
                 double valueToSet = 0;
-                switch (ValueExpression)
+                switch (valueExpression)
                 {
 
                     case "Width":
@@ -597,18 +597,18 @@ namespace VelroTia.Revit.BuildingEnergy.Normatives
                     return;
                 }
             }
-            var couner = -1;
+            var counter = -1;
             for (int row = 0; row < contentTablePanel.RowCount; row++)
             {
                 var control = contentTablePanel.GetControlFromPosition(1, row);
                 if (control != null)
                 {
-                    couner++;
-                    var param = _parameters[couner];
+                    counter++;
+                    var param = _parameters[counter];
                     foreach (var element in _elements)
                     {
-                        var tab = ParameterUtilsAc.GetParameter(element, param.Name);
-                        if (tab != null)
+                        var revitParam = ParameterUtilsAc.GetParameter(element, param.Name);
+                        if (revitParam != null)
                         {
                             if (control is TextBox)
                             {
@@ -619,16 +619,16 @@ namespace VelroTia.Revit.BuildingEnergy.Normatives
                                     case EnergyParameter.ValueType.Int:
                                         // Parsing uses the current culture, so numbers must be
                                         // typed with that culture's decimal separator.
-                                        tab.Set(int.Parse(textBox.Text));
+                                        revitParam.Set(int.Parse(textBox.Text));
                                         break;
                                     case EnergyParameter.ValueType.Number:
                                         // Typed numbers are in display units and are converted
                                         // back to Revit internal units before being stored.
-                                        var value = double.Parse(textBox.Text).Parameter_DUT_ToApi(tab);
-                                        tab.Set(value);
+                                        var value = double.Parse(textBox.Text).Parameter_DUT_ToApi(revitParam);
+                                        revitParam.Set(value);
                                         break;
                                     case EnergyParameter.ValueType.Text:
-                                        tab.Set(textBox.Text);
+                                        revitParam.Set(textBox.Text);
                                         break;
                                     default:
                                         break;
@@ -641,19 +641,19 @@ namespace VelroTia.Revit.BuildingEnergy.Normatives
                                 switch (param.Type)
                                 {
                                     case EnergyParameter.ValueType.Int:
-                                        tab.Set(Convert.ToInt32(combobox.SelectedValue));
+                                        revitParam.Set(Convert.ToInt32(combobox.SelectedValue));
                                         break;
                                     case EnergyParameter.ValueType.Number:
-                                        var value = Convert.ToDouble(combobox.SelectedValue).Parameter_DUT_ToApi(tab);
-                                        tab.Set(value);
+                                        var value = Convert.ToDouble(combobox.SelectedValue).Parameter_DUT_ToApi(revitParam);
+                                        revitParam.Set(value);
                                         break;
                                     case EnergyParameter.ValueType.Text:
-                                        tab.Set(Convert.ToString(combobox.SelectedValue));
+                                        revitParam.Set(Convert.ToString(combobox.SelectedValue));
                                         break;
                                     default:
                                         break;
                                 }
-                                // Saves the chosen entry's name next to its value, so AddComoBox
+                                // Saves the chosen entry's name next to its value, so AddComboBox
                                 // can reselect the same entry when several share one value.
                                 var textParam = ParameterUtilsAc.GetParameter(element, param.Name + textValueSuffix);
                                 textParam?.Set(combobox.Text);
@@ -661,7 +661,7 @@ namespace VelroTia.Revit.BuildingEnergy.Normatives
                             else if (control is CheckBox)
                             {
                                 var checkBox = (CheckBox)control;
-                                tab.Set(checkBox.Checked ? 1 : 0);
+                                revitParam.Set(checkBox.Checked ? 1 : 0);
                             }
                         }
                     }
