@@ -95,7 +95,6 @@ namespace VelroTia.Revit.BuildingEnergy.Normatives
 
             if (revitParam != null)
             {
-                double value;
                 object valueToCheck = null;
                 switch (param.Type)
                 {
@@ -114,9 +113,8 @@ namespace VelroTia.Revit.BuildingEnergy.Normatives
                 var textParam = ParameterUtilsAc.GetParameter(revitParam.Element, param.Name + textValueSuffix);
                 // Only numeric parameters are matched against the catalogue. Int and Text values
                 // are read but never preselect an entry.
-                if (valueToCheck is double)
+                if (valueToCheck is double value)
                 {
-                    value = (double)valueToCheck;
                     // Exact equality on doubles. The stored value must be the same catalogue value
                     // for it to be found again.
                     var item = data.FirstOrDefault(it => it.Value == value && (textParam == null || textParam.AsString() == it.Name));
@@ -504,10 +502,9 @@ namespace VelroTia.Revit.BuildingEnergy.Normatives
         private void buttonCancel_Click(object sender, EventArgs e)
         {
             var button = (Button)sender;
-            var pickInfo = (EnergyParameter)button.Tag;
 
 
-            PickedParam = pickInfo;
+            PickedParam = (EnergyParameter)button.Tag;
 
             DialogResult = DialogResult.Cancel;
             Close();
@@ -610,10 +607,8 @@ namespace VelroTia.Revit.BuildingEnergy.Normatives
                         var revitParam = ParameterUtilsAc.GetParameter(element, param.Name);
                         if (revitParam != null)
                         {
-                            if (control is TextBox)
+                            if (control is TextBox textBox)
                             {
-                                var textBox = (TextBox)control;
-
                                 switch (param.Type)
                                 {
                                     case EnergyParameter.ValueType.Int:
@@ -634,10 +629,8 @@ namespace VelroTia.Revit.BuildingEnergy.Normatives
                                         break;
                                 }
                             }
-                            else if (control is ComboBox)
+                            else if (control is ComboBox combobox)
                             {
-                                var combobox = (ComboBox)control;
-
                                 switch (param.Type)
                                 {
                                     case EnergyParameter.ValueType.Int:
@@ -658,9 +651,8 @@ namespace VelroTia.Revit.BuildingEnergy.Normatives
                                 var textParam = ParameterUtilsAc.GetParameter(element, param.Name + textValueSuffix);
                                 textParam?.Set(combobox.Text);
                             }
-                            else if (control is CheckBox)
+                            else if (control is CheckBox checkBox)
                             {
-                                var checkBox = (CheckBox)control;
                                 revitParam.Set(checkBox.Checked ? 1 : 0);
                             }
                         }
