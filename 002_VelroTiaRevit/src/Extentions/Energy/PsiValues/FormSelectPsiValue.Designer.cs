@@ -217,8 +217,8 @@ namespace VelroTia.Revit.Extentions.Energy.PsiValues {
             this.Name = "FormSelectPsiValue";
             this.ShowIcon = false;
             this.Text = "Select Ψ (Ψ_s, Ψ_c) value";
-            this.FormClosed += new System.Windows.Forms.FormClosedEventHandler(this.FormListSelector_FormClosed);
-            this.Load += new System.EventHandler(this.FormListSelector_Load);
+            this.FormClosed += new System.Windows.Forms.FormClosedEventHandler(this.FormSelectPsiValue_FormClosed);
+            this.Load += new System.EventHandler(this.FormSelectPsiValue_Load);
             this.TableLayoutPanel1.ResumeLayout(false);
             this.TableLayoutPanel1.PerformLayout();
             this.TableLayoutPanel3.ResumeLayout(false);

@@ -61,14 +61,14 @@ namespace VelroTia.Revit.Extentions.Energy.PsiValues {
             ComboBoxInsulationThickness.Enabled = !lockedWallTypeAndInsulationThickness;
         }
 
-        private void FormListSelector_Load(object sender, EventArgs e) {
+        private void FormSelectPsiValue_Load(object sender, EventArgs e) {
             this.Location = VelroTia.Utilities.FormUtilities.GetFormLocationByMouse(this);
             // Once the form is loading, the chosen thickness is applied to every assigned selector
             // so the matching rows are selected.
             SetInsulationThicknessToControls();
         }
 
-        private void FormListSelector_FormClosed(object sender, FormClosedEventArgs e) {
+        private void FormSelectPsiValue_FormClosed(object sender, FormClosedEventArgs e) {
 
         }
 
@@ -81,9 +81,8 @@ namespace VelroTia.Revit.Extentions.Energy.PsiValues {
 
         private void RefreshAvailableSubGroups() {
             foreach (PsiValueSelector selector in _selectorControls) {
-                if (selector.PsiValueGroup != null & selector.PsiValueSubGroup != null) {
-                    var AvailableWallTypes = selector.PsiValueGroup;
-                    foreach (PsiValueSubGroup subGroup in AvailableWallTypes.SubGroups.Values) {
+                if (selector.PsiValueGroup != null && selector.PsiValueSubGroup != null) {
+                    foreach (PsiValueSubGroup subGroup in selector.PsiValueGroup.SubGroups.Values) {
                         // A subgroup is available only when its wall type id equals the current
                         // wall type's id.
                         subGroup.IsAvailable = subGroup.WallTypeId == _wallType.Id;
@@ -92,7 +91,7 @@ namespace VelroTia.Revit.Extentions.Energy.PsiValues {
                     // one is taken. If none is available, the selector keeps its unavailable
                     // subgroup.
                     if (!selector.PsiValueSubGroup.IsAvailable) {
-                        foreach (var subGroup in AvailableWallTypes.SubGroups.Values) {
+                        foreach (var subGroup in selector.PsiValueGroup.SubGroups.Values) {
                             if (subGroup.IsAvailable) {
                                 selector.PsiValueSubGroup = subGroup;
                                 break;
@@ -116,16 +115,16 @@ namespace VelroTia.Revit.Extentions.Energy.PsiValues {
             // Thicknesses come from the D1 key of every available subgroup across all assigned
             // selectors. Duplicates are dropped, and first-seen order is kept.
             foreach (PsiValueSelector selector in _selectorControls) {
-                if (selector.PsiValueGroup != null & selector.PsiValueSubGroup != null) {
+                if (selector.PsiValueGroup != null && selector.PsiValueSubGroup != null) {
                     foreach (var subGroup in selector.PsiValueGroup.SubGroups.Values) {
                         if (subGroup.IsAvailable) {
-                            if (subGroup is PsiValueSubGroupU1) {
-                                foreach (var row in (subGroup as PsiValueSubGroupU1).Values.Keys) {
+                            if (subGroup is PsiValueSubGroupU1 u1) {
+                                foreach (var row in u1.Values.Keys) {
                                     if (!availableThicknesses.Contains(row.D1))
                                         availableThicknesses.Add(row.D1);
                                 }
-                            } else if (subGroup is PsiValueSubGroupU1U2) {
-                                foreach (var row in (subGroup as PsiValueSubGroupU1U2).Values.Keys) {
+                            } else if (subGroup is PsiValueSubGroupU1U2 u1u2) {
+                                foreach (var row in u1u2.Values.Keys) {
                                     if (!availableThicknesses.Contains(row.D1))
                                         availableThicknesses.Add(row.D1);
                                 }
@@ -181,7 +180,7 @@ namespace VelroTia.Revit.Extentions.Energy.PsiValues {
             foreach (PsiValueSelector selector in _selectorControls) {
                 // Only selectors holding both a group and a subgroup are returned, in selector
                 // order.
-                if (selector.PsiValueGroup != null & selector.PsiValueSubGroup != null)
+                if (selector.PsiValueGroup != null && selector.PsiValueSubGroup != null)
                     list.Add(new PsiValueSelection(selector.PsiValueGroup, selector.PsiValueSubGroup, selector.PsiValue));
             }
             return list;
@@ -229,7 +228,6 @@ namespace VelroTia.Revit.Extentions.Energy.PsiValues {
             form.ShowDialog();
             _wallType = form.SelectedItem as PsiValueWallType;
             form.Dispose();
-            form = null;
             // A new wall type changes which subgroups are available, and that in turn changes the
             // thickness list, so both are rebuilt in this order.
             RefreshAvailableSubGroups();
@@ -240,7 +238,7 @@ namespace VelroTia.Revit.Extentions.Energy.PsiValues {
             if (ComboBoxInsulationThickness.SelectedItem != null) {
                 MyListBoxItem insulationThickness = ComboBoxInsulationThickness.SelectedItem as MyListBoxItem;
                 foreach (PsiValueSelector selector in _selectorControls) {
-                    if (selector.PsiValueGroup != null & selector.PsiValueSubGroup != null)
+                    if (selector.PsiValueGroup != null && selector.PsiValueSubGroup != null)
                         selector.SelectRowByD1(Convert.ToDecimal(insulationThickness.Key));
                 }
             }
