@@ -81,11 +81,7 @@ namespace VelroTia.Revit.Extentions.Energy.PsiValues
                 // hidden item's key selects nothing.
                 if (itemCurrent.ListItemVisible)
                 {
-                    System.Drawing.Bitmap largeImage = null;
-                    if (itemCurrent.ListItemLargeImage != null)
-                    {
-                        largeImage = itemCurrent.ListItemLargeImage;
-                    }
+                    System.Drawing.Bitmap largeImage = itemCurrent.ListItemLargeImage;
 
                     // Fits the picture to the image list's 150x150 size on a white background.
                     largeImage = ImageUtils.ScaleAndCenterImageToFit(largeImage, ImageListImagesLarge.ImageSize.Width, ImageListImagesLarge.ImageSize.Height, System.Drawing.Color.White);

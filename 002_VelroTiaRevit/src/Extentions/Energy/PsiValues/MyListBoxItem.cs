@@ -65,16 +65,15 @@ namespace VelroTia.Revit.Extentions.Energy.PsiValues
         {
             if (obj == null)
             {
-                return this == null;
+                return false;
             }
             else if (obj is DBNull)
             {
                 return false;
             }
-            else if (obj is MyListBoxItem)
+            else if (obj is MyListBoxItem item)
             {
-                MyListBoxItem item = (MyListBoxItem)obj;
-                if (item.Key != null & Key != null)
+                if (item.Key != null && Key != null)
                 {
                     if (item.Key.GetType() == Key.GetType())
                     {
@@ -83,7 +82,7 @@ namespace VelroTia.Revit.Extentions.Energy.PsiValues
                 }
                 else
                 {
-                    return item.Key == null & Key == null;
+                    return item.Key == null && Key == null;
                 }
             }
 

@@ -21,9 +21,8 @@ namespace VelroTia.Revit.Extentions.Energy.PsiValues
         public override bool Equals(object obj)
         {
 
-            if (obj != null && obj is PsiValueColumn)
+            if (obj is PsiValueColumn item)
             {
-                var item = obj as PsiValueColumn;
                 return Title == item.Title;
             }
 

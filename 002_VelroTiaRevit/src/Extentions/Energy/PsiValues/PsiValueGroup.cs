@@ -28,8 +28,7 @@ namespace VelroTia.Revit.Extentions.Energy.PsiValues
         {
             var imageItems = new List<IMyImageItem>();
 
-            var enm = SubGroups.Values;
-            foreach (var item in enm)
+            foreach (var item in SubGroups.Values)
             {
                 imageItems.Add(item);
             }

@@ -24,9 +24,8 @@ namespace VelroTia.Revit.Extentions.Energy.PsiValues
         public override bool Equals(object obj)
         {
 
-            if (obj != null && obj is PsiValueRow)
+            if (obj is PsiValueRow item)
             {
-                var item = obj as PsiValueRow;
                 return Title == item.Title;
             }
 

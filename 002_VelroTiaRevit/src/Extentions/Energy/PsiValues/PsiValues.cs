@@ -50,11 +50,11 @@ namespace VelroTia.Revit.Extentions.Energy.PsiValues
         /// </summary>
         public void SortGroups()
         {
-            var sortedDic = new System.Collections.Generic.SortedDictionary<string, PsiValueGroup>();
+            var sortedDic = new SortedDictionary<string, PsiValueGroup>();
 
             foreach (var groupItem in Groups.Values)
             {
-                string key = "";
+                string key;
                 if (groupItem.Parameter == EnergyParametersConstantsBE.Psi_c_ParameterName)
                     key = "1-" + groupItem.Nr;
                 else if (groupItem.Parameter == EnergyParametersConstantsBE.Psi_s_ParameterName)
