@@ -4,7 +4,6 @@ using Autodesk.Revit.DB;
 using Autodesk.Revit.DB.Analysis;
 using VelroTia.ElementUtils;
 using VelroTia.Revit.Extentions.Common;
-using VelroTia.Revit.BuildingEnergy.Analysis.EnergyData;
 
 namespace VelroTia.Revit.BuildingEnergy.Analysis.EnergyData
 {
@@ -49,13 +48,11 @@ namespace VelroTia.Revit.BuildingEnergy.Analysis.EnergyData
             this.Surfaces = new List<agaEnergyAnalysisSurface>();
             // ToList copies the returned surfaces into a new list, so the loop below works on a
             // snapshot.
-            var analysesSurfacesSpatial = space.GetAnalyticalSurfaces().ToList();
-            foreach (var analyticalSurface in analysesSurfacesSpatial)
+            foreach (var analyticalSurface in space.GetAnalyticalSurfaces().ToList())
             {
                 // Each surface gets the same spatialElement and minusCount as the space that owns
                 // it.
-                agaEnergyAnalysisSurface energySurface = new agaEnergyAnalysisSurface(spatialElement, analyticalSurface, minusCount);
-                Surfaces.Add(energySurface);
+                Surfaces.Add(new agaEnergyAnalysisSurface(spatialElement, analyticalSurface, minusCount));
             }
 
         }
