@@ -16,8 +16,8 @@ namespace VelroTia.Wpf.Styles
             CommonResources = new CommonTheme();
 
             // Add throws if a theme kind is registered twice.
-            ThemesResources.Add(ThemeType.Light, new LightTheme() as IThemeResources);
-            ThemesResources.Add(ThemeType.Dark, new DarkTheme() as IThemeResources);
+            ThemesResources.Add(ThemeType.Light, new LightTheme());
+            ThemesResources.Add(ThemeType.Dark, new DarkTheme());
         }
     }
 }

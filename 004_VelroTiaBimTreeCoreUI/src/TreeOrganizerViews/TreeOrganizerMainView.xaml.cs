@@ -43,11 +43,11 @@ namespace VelroTia.BimTreeCore.UI.TreeOrganizerViews
             viewModel.CloseView(true);
         }
 
-        public void CloseView(bool b)
+        public void CloseView(bool dialogResult)
         {
             // Setting DialogResult requires a window shown with ShowDialog, and it starts closing
             // the window, which raises Closing again.
-            DialogResult = b;
+            DialogResult = dialogResult;
             ((ViewModelBase)DataContext).Close -= CloseView;
             Close();
         }

@@ -43,10 +43,10 @@ namespace VelroTia.BimTreeCore.UI.TreeOrganizerViews
             viewModel.CloseView(true);
         }
 
-        public void CloseView(bool b)
+        public void CloseView(bool dialogResult)
         {
             // Valid only for a window shown with ShowDialog.
-            DialogResult = b;
+            DialogResult = dialogResult;
             ((ViewModelBase)DataContext).Close -= CloseView;
             Close();
         }
